@@ -28,6 +28,609 @@ namespace DlsrLib
         #region _DDlldd Members
 
         /// <summary>
+        /// The read and write properties with DispIds 1 to 84 and the stock Enabled at -514. Each
+        /// accessor, like the methods below, has its body provided by the interop layer.
+        /// </summary>
+        [DispId(1)]
+        public virtual extern short ErrBase
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(2)]
+        public virtual extern string Req_DLL_name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(3)]
+        public virtual extern short device
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(4)]
+        public virtual extern short Max_Devices
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(5)]
+        public virtual extern short Driver_Version
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(6)]
+        public virtual extern short Interface_Version
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(7)]
+        public virtual extern short Dev_VendorCode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(8)]
+        public virtual extern string Dev_Vendor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(9)]
+        public virtual extern short Dev_ModelCode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(10)]
+        public virtual extern string Dev_Model
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(11)]
+        public virtual extern bool Dev_is_IO_mapped
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(12)]
+        public virtual extern short Dev_IOaddr
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(13)]
+        public virtual extern int Dev_MemAddr
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(14)]
+        public virtual extern short Dev_N_Addr
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(15)]
+        public virtual extern DL_SubsystemConstants Dev_FeatureMap
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(16)]
+        public virtual extern short Dev_Bus_Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(17)]
+        public virtual extern int Dev_Flags
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(18)]
+        public virtual extern bool Dev_OEMext
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(19)]
+        public virtual extern bool Dev_Init
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(20)]
+        public virtual extern Ax_CodeConstants AO_Code
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(21)]
+        public virtual extern short AO_nChan
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(22)]
+        public virtual extern short AO_nConverters
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(23)]
+        public virtual extern int AO_MaxPacing
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(24)]
+        public virtual extern short AO_Bits
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(25)]
+        public virtual extern short AO_Bytes
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(26)]
+        public virtual extern int AO_Mask
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(27)]
+        public virtual extern short AO_MaxCG
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(28)]
+        public virtual extern bool AO_GM_defined
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(29)]
+        public virtual extern short AO_GM_n
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(30)]
+        public virtual extern bool AO_MM_defined
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(31)]
+        public virtual extern int AO_Soft0
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(32)]
+        public virtual extern int AO_Hard0
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(33)]
+        public virtual extern Ax_FlagsConstants AO_Flags
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(34)]
+        public virtual extern short AO_MaxBuf
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(35)]
+        public virtual extern CTChannelConstants AO_DefaultCT
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(36)]
+        public virtual extern bool AO_Init
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(37)]
+        public virtual extern DMAConstants AO_DMA0
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(38)]
+        public virtual extern DMAConstants AO_DMA1
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(39)]
+        public virtual extern IRQConstants AO_IRQ
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(40)]
+        public virtual extern Ax_CodeConstants AI_Code
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(41)]
+        public virtual extern short AI_nChan
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(42)]
+        public virtual extern short AI_nConverters
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(43)]
+        public virtual extern int AI_MaxPacing
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(44)]
+        public virtual extern short AI_Bits
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(45)]
+        public virtual extern short AI_Bytes
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(46)]
+        public virtual extern int AI_Mask
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(47)]
+        public virtual extern short AI_MaxCG
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(48)]
+        public virtual extern bool AI_GM_defined
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(49)]
+        public virtual extern short AI_GM_n
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(50)]
+        public virtual extern bool AI_MM_defined
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(51)]
+        public virtual extern int AI_Soft0
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(52)]
+        public virtual extern int AI_Hard0
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(53)]
+        public virtual extern Ax_FlagsConstants AI_Flags
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(54)]
+        public virtual extern short AI_MaxBuf
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(55)]
+        public virtual extern CTChannelConstants AI_DefaultCT
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(56)]
+        public virtual extern bool AI_Init
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(57)]
+        public virtual extern DMAConstants AI_DMA0
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(58)]
+        public virtual extern DMAConstants AI_DMA1
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(59)]
+        public virtual extern IRQConstants AI_IRQ
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(60)]
+        public virtual extern short DO_nChan
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(61)]
+        public virtual extern Dx_FlagsConstants DO_Flags
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(62)]
+        public virtual extern short DO_MaxBuf
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(63)]
+        public virtual extern CTChannelConstants DO_DefaultCT
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(64)]
+        public virtual extern bool DO_Init
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(65)]
+        public virtual extern DMAConstants DO_DMA0
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(66)]
+        public virtual extern DMAConstants DO_DMA1
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(67)]
+        public virtual extern IRQConstants DO_IRQ
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(68)]
+        public virtual extern short DI_nChan
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(69)]
+        public virtual extern Dx_FlagsConstants DI_Flags
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(70)]
+        public virtual extern short DI_MaxBuf
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(71)]
+        public virtual extern CTChannelConstants DI_DefaultCT
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(72)]
+        public virtual extern bool DI_Init
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(73)]
+        public virtual extern DMAConstants DI_DMA0
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(74)]
+        public virtual extern DMAConstants DI_DMA1
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(75)]
+        public virtual extern IRQConstants DI_IRQ
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(76)]
+        public virtual extern short CT_nChan
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(77)]
+        public virtual extern CT_FlagsConstants CT_Flags
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(78)]
+        public virtual extern CTChannelConstants CT_DefaultCT
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(79)]
+        public virtual extern IRQConstants CT_IRQ
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(80)]
+        public virtual extern bool CT_Init
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(81)]
+        public virtual extern short hData
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(82)]
+        public virtual extern short Version_driver
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(83)]
+        public virtual extern short Version_interface
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(-514)]
+        public virtual extern bool Enabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(84)]
+        public virtual extern bool bPropPageShown
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set;
+        }
+
+        [DispId(85)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern int get_Dev_OpMap(Req_modeConstants mode);
+
+        /// <summary>
         /// Each get_ method is the accessor of a parameterized COM property. C# can call such a
         /// property only through this method form. The DispId is the dispatch number used on
         /// late-bound calls, so it must stay as registered. InternalCall with Runtime means the
@@ -336,6 +939,16 @@ namespace DlsrLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(-552)]
         public virtual extern void AboutBox();
+
+        #endregion
+
+        #region _DDllddEvents_Event Members
+
+        /// <summary>
+        /// The event of _DDllddEvents_Event. The runtime hands its add and remove to the event
+        /// provider that the interface names.
+        /// </summary>
+        public virtual extern event _DDllddEvents_LDDUpdateEventHandler LDDUpdate;
 
         #endregion
     }

@@ -293,6 +293,28 @@ namespace DlsrLib
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, 
             MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void AboutBox();
+
+        /// <summary>
+        /// The events of _DDlsrEvents_Event. The runtime passes each add and remove to the event
+        /// provider that the interface names.
+        /// </summary>
+        public virtual extern event _DDlsrEvents_BufferFilledEventHandler BufferFilled;
+
+        public virtual extern event _DDlsrEvents_CriticalErrorEventHandler CriticalError;
+
+        public virtual extern event _DDlsrEvents_DataLostEventHandler DataLost;
+
+        public virtual extern event _DDlsrEvents_ServiceDoneEventHandler ServiceDone;
+
+        public virtual extern event _DDlsrEvents_ServiceStartEventHandler ServiceStart;
+
+        public virtual extern event _DDlsrEvents_StartEventEventHandler StartEvent;
+
+        public virtual extern event _DDlsrEvents_StopEventEventHandler StopEvent;
+
+        public virtual extern event _DDlsrEvents_TimerTicEventHandler TimerTic;
+
+        public virtual extern event _DDlsrEvents_UserBreakEventHandler UserBreak;
     }
     
 

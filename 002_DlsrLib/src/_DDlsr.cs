@@ -382,6 +382,46 @@ namespace DlsrLib
     }
     
     /// <summary>
+    /// The coclass interface. It carries the Guid of _DDlsr, its default interface, adds the event
+    /// interface, and CoClass names the class that creates the control.
+    /// </summary>
+    [ComImport()]
+    [Guid("3355C4E1-15FA-11CF-8FBF-444553540000")]
+    [CoClass(typeof(DriverLINXSRClass))]
+    public interface DriverLINXSR : _DDlsr, _DDlsrEvents_Event
+    {
+    }
+    
+    /// <summary>
+    /// The nine events of _DDlsrEvents as .NET events, each typed by the delegate of the same
+    /// name below. ComEventInterface names the source interface and the provider that the runtime
+    /// routes each add and remove on the control to.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [ComEventInterface(typeof(_DDlsrEvents), typeof(_DDlsrEvents_EventProvider))]
+    public interface _DDlsrEvents_Event
+    {
+        
+        event _DDlsrEvents_BufferFilledEventHandler BufferFilled;
+        
+        event _DDlsrEvents_CriticalErrorEventHandler CriticalError;
+        
+        event _DDlsrEvents_DataLostEventHandler DataLost;
+        
+        event _DDlsrEvents_ServiceDoneEventHandler ServiceDone;
+        
+        event _DDlsrEvents_ServiceStartEventHandler ServiceStart;
+        
+        event _DDlsrEvents_StartEventEventHandler StartEvent;
+        
+        event _DDlsrEvents_StopEventEventHandler StopEvent;
+        
+        event _DDlsrEvents_TimerTicEventHandler TimerTic;
+        
+        event _DDlsrEvents_UserBreakEventHandler UserBreak;
+    }
+    
+    /// <summary>
     /// Selects the direction for ArrayBufferXfer and VBArrayBufferXfer. The enum's default value,
     /// 0, is DL_BufferToVBArray, so an unassigned variable of this type selects the buffer-to-array
     /// direction.
