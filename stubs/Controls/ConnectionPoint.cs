@@ -36,9 +36,9 @@ namespace Stubs.Controls
 
         public void EnumConnectionPoints(out UCOMIEnumConnectionPoints ppEnum) => throw Unsupported();
 
-        /// <summary>For a member that only the driver and a board can answer.</summary>
+        /// <summary>For a member that only the driver can answer, or that no code of the project calls.</summary>
         internal static NotSupportedException Unsupported([CallerMemberName] string member = null)
-            => new NotSupportedException(member + " needs the data-acquisition driver");
+            => new NotSupportedException(member + " is not supported by the stand-in control");
     }
 
     public sealed class ConnectionPoint : UCOMIConnectionPoint

@@ -23,7 +23,7 @@ namespace Stubs.Controls
             typeof(AxHost).GetField("instance", Private).SetValue(host, control);
             host.GetType().GetMethod("AttachInterfaces", Private).Invoke(host, null);
             host.GetType().GetMethod("CreateSink", Private).Invoke(host, null);
-            control.Point.Advise(host.GetType().GetField("eventMulticaster", Private).GetValue(host), out int cookie);
+            control.Point.Advise(host.GetType().GetField("eventMulticaster", Private).GetValue(host), out _);
         }
 
         /// <summary>
