@@ -79,6 +79,7 @@ namespace Tests
             short t = 1, d = 2, s = 3, m = 4;
             control.FireLDDUpdate(ref t, ref d, ref s, ref m);
             events.LDDUpdate -= handler;
+            events.LDDUpdate -= handler;
             control.FireLDDUpdate(ref t, ref d, ref s, ref m);
 
             Assert.Equal(12, d);

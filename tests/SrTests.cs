@@ -95,6 +95,7 @@ namespace Tests
             int ticks = 0, breaks = 0;
             DlsrLib._DDlsrEvents_TimerTicEventHandler tic = (ref short t, ref short d, ref short s, ref short m) => ticks++;
             DlsrLib._DDlsrEvents_UserBreakEventHandler brk = (ref short t, ref short d, ref short s, ref short m) => breaks++;
+            events.TimerTic -= tic;
             events.TimerTic += tic;
             events.UserBreak += brk;
 

@@ -105,7 +105,8 @@ namespace DlsrLib
         }
         /// <summary>
         /// Unsubscribes the first helper whose delegate equals h, using delegate equality (same
-        /// target and method). If no helper matches, including when h is null, nothing changes.
+        /// target and method). If no helper matches, including when h is null or no handler is
+        /// subscribed, nothing changes.
         /// </summary>
         public void remove_LDDUpdate(_DDllddEvents_LDDUpdateEventHandler h)
         {
@@ -114,7 +115,7 @@ namespace DlsrLib
             {
                 // This count is taken before any removal. The loop leaves through break right
                 // after RemoveAt, so the shifted list is never indexed with the old count.
-                int llCount = m_aEventSinkHelpers.Count;
+                int llCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < llCount ; i++)
                 {
                     _DDllddEvents_SinkHelper helper = (_DDllddEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -362,7 +363,7 @@ namespace DlsrLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int llCount = m_aEventSinkHelpers.Count;
+                int llCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < llCount ; i++)
                 {
                     _DDlsrEvents_SinkHelper helper = (_DDlsrEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -422,7 +423,7 @@ namespace DlsrLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int llCount = m_aEventSinkHelpers.Count;
+                int llCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < llCount ; i++)
                 {
                     _DDlsrEvents_SinkHelper helper = (_DDlsrEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -477,7 +478,7 @@ namespace DlsrLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int llCount = m_aEventSinkHelpers.Count;
+                int llCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < llCount ; i++)
                 {
                     _DDlsrEvents_SinkHelper helper = (_DDlsrEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -532,7 +533,7 @@ namespace DlsrLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int llCount = m_aEventSinkHelpers.Count;
+                int llCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < llCount ; i++)
                 {
                     _DDlsrEvents_SinkHelper helper = (_DDlsrEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -587,7 +588,7 @@ namespace DlsrLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int llCount = m_aEventSinkHelpers.Count;
+                int llCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < llCount ; i++)
                 {
                     _DDlsrEvents_SinkHelper helper = (_DDlsrEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -642,7 +643,7 @@ namespace DlsrLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int llCount = m_aEventSinkHelpers.Count;
+                int llCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < llCount ; i++)
                 {
                     _DDlsrEvents_SinkHelper helper = (_DDlsrEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -697,7 +698,7 @@ namespace DlsrLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int llCount = m_aEventSinkHelpers.Count;
+                int llCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < llCount ; i++)
                 {
                     _DDlsrEvents_SinkHelper helper = (_DDlsrEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -752,7 +753,7 @@ namespace DlsrLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int llCount = m_aEventSinkHelpers.Count;
+                int llCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < llCount ; i++)
                 {
                     _DDlsrEvents_SinkHelper helper = (_DDlsrEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -809,7 +810,7 @@ namespace DlsrLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int llCount = m_aEventSinkHelpers.Count;
+                int llCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < llCount ; i++)
                 {
                     _DDlsrEvents_SinkHelper helper = (_DDlsrEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -998,15 +999,16 @@ namespace DlsrLib
     }
 
     /// <summary>
-    /// Field at bits 3–5: 56 is 7 &lt;&lt; 3, so (value &amp; 56) &gt;&gt; 3 yields 0 through 7.
+    /// Field at bits 3–5: 56 is 7 &lt;&lt; 3, so (value &amp; 56) &gt;&gt; 3 yields 0 through 7; IO,
+    /// memory and ID are 0, 1 and 2 in that field.
     /// </summary>
     public enum DL_BASEADDR
     {
         DL_BASEADDR_SHIFT = 3,
         DL_BASEADDR_MASK = 56,
-        DL_BASEADDR_IO = 56,
-        DL_BASEADDR_MEMORY = 56,
-        DL_BASEADDR_ID = 56,
+        DL_BASEADDR_IO = 0,
+        DL_BASEADDR_MEMORY = 8,
+        DL_BASEADDR_ID = 16,
     }
 
     /// <summary>
