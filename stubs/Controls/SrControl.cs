@@ -1,34 +1,27 @@
 /*
  * Stand-in for the driver's service-request (SR) ActiveX control; the driver and its board do not
- * exist here. The channel list, the gain-code list and the two sample buffers keep what is set.
- * Conversions, timebases, port I/O and array transfers need the driver and a board, so they throw
- * NotSupportedException naming themselves. FireX calls event X on every advised sink through
- * _DDlsrEvents and leaves in its ref arguments what the sinks wrote.
+ * exist here. No code of the project calls the control's own members, and they need the driver and
+ * a board, so they throw NotSupportedException naming themselves. FireX calls event X on every
+ * advised sink through _DDlsrEvents and leaves in its ref arguments what the sinks wrote.
  */
-using System.Collections.Generic;
 using DlsrLib;
 
 namespace Stubs.Controls
 {
     public sealed class SrControl : ControlBase, _DDlsr
     {
-        private readonly Dictionary<short, short> chanList = new Dictionary<short, short>();
-        private readonly Dictionary<short, short> gainCodeList = new Dictionary<short, short>();
-        private readonly Dictionary<short, short> buf0 = new Dictionary<short, short>();
-        private readonly Dictionary<short, short> buf1 = new Dictionary<short, short>();
-
         public SrControl() : base(typeof(_DDlsrEvents))
         {
         }
 
-        public short get_Sel_chan_list(short index) => chanList[index];
-        public void set_Sel_chan_list(short index, short p1) => chanList[index] = p1;
-        public short get_Sel_chan_gainCodeList(short index) => gainCodeList[index];
-        public void set_Sel_chan_gainCodeList(short index, short p1) => gainCodeList[index] = p1;
-        public short get_Buf_0(short index) => buf0[index];
-        public void set_Buf_0(short index, short p1) => buf0[index] = p1;
-        public short get_Buf_1(short index) => buf1[index];
-        public void set_Buf_1(short index, short p1) => buf1[index] = p1;
+        public short get_Sel_chan_list(short index) => throw Unsupported();
+        public void set_Sel_chan_list(short index, short p1) => throw Unsupported();
+        public short get_Sel_chan_gainCodeList(short index) => throw Unsupported();
+        public void set_Sel_chan_gainCodeList(short index, short p1) => throw Unsupported();
+        public short get_Buf_0(short index) => throw Unsupported();
+        public void set_Buf_0(short index, short p1) => throw Unsupported();
+        public short get_Buf_1(short index) => throw Unsupported();
+        public void set_Buf_1(short index, short p1) => throw Unsupported();
 
         public int Timebase(ref float lpPeriod, ref short lpNCycles, ref short lpNChan, ref object lpRelTimes) => throw Unsupported();
         public int ArrayBufferConvert(short bufIndex, int bufOffset, int numBufPts, ref object arrayData, FormatConstants dataType, float scaling, float offset) => throw Unsupported();
