@@ -701,17 +701,17 @@ namespace DlsrLib
         public virtual extern int get_AO_OpMap(Req_modeConstants mode);
 
         /// <summary>
-        /// TypeLibFunc 64 is TypeLibFuncFlags.FHidden, which hides the member from type library
-        /// browsers. It stays fully callable from code.
+        /// FHidden hides the member from type library browsers. It stays fully callable from
+        /// code.
         /// </summary>
         [DispId(98)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern int get_AO_EventMap(short index);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(99)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern short get_AO_NumMap(short index);
 
         /// <summary>
@@ -773,12 +773,12 @@ namespace DlsrLib
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(112)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern int get_AI_EventMap(short index);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(113)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern short get_AI_NumMap(short index);
 
         /// <summary>
@@ -823,7 +823,7 @@ namespace DlsrLib
 
         [DispId(122)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern int get_DO_EventMap(short index);
 
         /// <summary>
@@ -864,7 +864,7 @@ namespace DlsrLib
 
         [DispId(131)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern int get_DI_EventMap(short index);
 
         /// <summary>

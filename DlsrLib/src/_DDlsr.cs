@@ -13,15 +13,15 @@ namespace DlsrLib
     
     
     /// <summary>
-    /// The Guid must equal the interface identifier in the control's type library. InterfaceType 2
-    /// makes the interface dispatch-only, so the runtime binds each call by its DispId and not by
-    /// member order. Reordering members here changes nothing, while changing a DispId sends the
-    /// call to a different member or to none.
+    /// The Guid must equal the interface identifier in the control's type library.
+    /// InterfaceIsIDispatch makes the interface dispatch-only, so the runtime binds each call by
+    /// its DispId and not by member order. Reordering members here changes nothing, while
+    /// changing a DispId sends the call to a different member or to none.
     /// </summary>
     [ComImport()]
     [Guid("3355C4E1-15FA-11CF-8FBF-444553540000")]
-    [TypeLibType(((short)(4112)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DDlsr
     {
         
@@ -281,8 +281,8 @@ namespace DlsrLib
     /// through 9, so a sink matches them by those numbers and not by name.
     /// </summary>
     [Guid("3355C4E2-15FA-11CF-8FBF-444553540000")]
-    [InterfaceType(((short)(2)))]
-    [TypeLibType(((short)(4096)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _DDlsrEvents
     {
