@@ -1935,14 +1935,13 @@ namespace AxDlsrLib {
 
         /// <summary>
         /// Parameterized COM properties have no direct C# form, so this getter is exposed as a
-        /// method that takes the argument. The explicit cast of mode is to the type it already has,
-        /// so the value passes through unchanged.
+        /// method that takes the argument, and mode passes through unchanged.
         /// </summary>
         public virtual int get_CT_OpMap(global::DlsrLib.Req_modeConstants mode) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("get_CT_OpMap", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_CT_OpMap(((global::DlsrLib.Req_modeConstants)(mode)));
+            return this.ocx.get_CT_OpMap(mode);
         }
 
         /// <summary>
@@ -1953,7 +1952,7 @@ namespace AxDlsrLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("get_CT_Stp_Evt", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_CT_Stp_Evt(((global::DlsrLib.Req_modeConstants)(mode)));
+            return this.ocx.get_CT_Stp_Evt(mode);
         }
 
         /// <summary>
@@ -1964,7 +1963,7 @@ namespace AxDlsrLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("get_CT_Str_Evt", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_CT_Str_Evt(((global::DlsrLib.Req_modeConstants)(mode)));
+            return this.ocx.get_CT_Str_Evt(mode);
         }
 
         /// <summary>
@@ -1975,7 +1974,7 @@ namespace AxDlsrLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("get_CT_Tim_Evt", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_CT_Tim_Evt(((global::DlsrLib.Req_modeConstants)(mode)));
+            return this.ocx.get_CT_Tim_Evt(mode);
         }
 
         /// <summary>
@@ -2063,7 +2062,7 @@ namespace AxDlsrLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("get_DI_OpMap", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_DI_OpMap(((global::DlsrLib.Req_modeConstants)(mode)));
+            return this.ocx.get_DI_OpMap(mode);
         }
 
         /// <summary>
@@ -2073,7 +2072,7 @@ namespace AxDlsrLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("get_DI_Stp_Evt", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_DI_Stp_Evt(((global::DlsrLib.Req_modeConstants)(mode)));
+            return this.ocx.get_DI_Stp_Evt(mode);
         }
 
         /// <summary>
@@ -2084,7 +2083,7 @@ namespace AxDlsrLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("get_DI_Str_Evt", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_DI_Str_Evt(((global::DlsrLib.Req_modeConstants)(mode)));
+            return this.ocx.get_DI_Str_Evt(mode);
         }
 
         /// <summary>
@@ -2095,7 +2094,7 @@ namespace AxDlsrLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("get_DI_Tim_Evt", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_DI_Tim_Evt(((global::DlsrLib.Req_modeConstants)(mode)));
+            return this.ocx.get_DI_Tim_Evt(mode);
         }
 
         /// <summary>
@@ -2160,7 +2159,7 @@ namespace AxDlsrLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("get_DO_OpMap", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_DO_OpMap(((global::DlsrLib.Req_modeConstants)(mode)));
+            return this.ocx.get_DO_OpMap(mode);
         }
 
         /// <summary>
@@ -2170,7 +2169,7 @@ namespace AxDlsrLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("get_DO_Stp_Evt", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_DO_Stp_Evt(((global::DlsrLib.Req_modeConstants)(mode)));
+            return this.ocx.get_DO_Stp_Evt(mode);
         }
 
         /// <summary>
@@ -2180,7 +2179,7 @@ namespace AxDlsrLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("get_DO_Str_Evt", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_DO_Str_Evt(((global::DlsrLib.Req_modeConstants)(mode)));
+            return this.ocx.get_DO_Str_Evt(mode);
         }
 
         /// <summary>
@@ -2190,7 +2189,7 @@ namespace AxDlsrLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("get_DO_Tim_Evt", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_DO_Tim_Evt(((global::DlsrLib.Req_modeConstants)(mode)));
+            return this.ocx.get_DO_Tim_Evt(mode);
         }
 
         /// <summary>
@@ -2260,7 +2259,7 @@ namespace AxDlsrLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("get_AI_OpMap", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_AI_OpMap(((global::DlsrLib.Req_modeConstants)(mode)));
+            return this.ocx.get_AI_OpMap(mode);
         }
 
         /// <summary>
@@ -2270,7 +2269,7 @@ namespace AxDlsrLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("get_AI_Stp_Evt", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_AI_Stp_Evt(((global::DlsrLib.Req_modeConstants)(mode)));
+            return this.ocx.get_AI_Stp_Evt(mode);
         }
 
         /// <summary>
@@ -2280,7 +2279,7 @@ namespace AxDlsrLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("get_AI_Str_Evt", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_AI_Str_Evt(((global::DlsrLib.Req_modeConstants)(mode)));
+            return this.ocx.get_AI_Str_Evt(mode);
         }
 
         /// <summary>
@@ -2291,7 +2290,7 @@ namespace AxDlsrLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("get_AI_Tim_Evt", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_AI_Tim_Evt(((global::DlsrLib.Req_modeConstants)(mode)));
+            return this.ocx.get_AI_Tim_Evt(mode);
         }
 
         /// <summary>
@@ -2408,7 +2407,7 @@ namespace AxDlsrLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("get_AO_OpMap", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_AO_OpMap(((global::DlsrLib.Req_modeConstants)(mode)));
+            return this.ocx.get_AO_OpMap(mode);
         }
 
         /// <summary>
@@ -2418,7 +2417,7 @@ namespace AxDlsrLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("get_AO_Stp_Evt", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_AO_Stp_Evt(((global::DlsrLib.Req_modeConstants)(mode)));
+            return this.ocx.get_AO_Stp_Evt(mode);
         }
 
         /// <summary>
@@ -2428,7 +2427,7 @@ namespace AxDlsrLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("get_AO_Str_Evt", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_AO_Str_Evt(((global::DlsrLib.Req_modeConstants)(mode)));
+            return this.ocx.get_AO_Str_Evt(mode);
         }
 
         /// <summary>
@@ -2439,7 +2438,7 @@ namespace AxDlsrLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("get_AO_Tim_Evt", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_AO_Tim_Evt(((global::DlsrLib.Req_modeConstants)(mode)));
+            return this.ocx.get_AO_Tim_Evt(mode);
         }
 
         /// <summary>
@@ -2532,7 +2531,7 @@ namespace AxDlsrLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Dev_OpMap", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_Dev_OpMap(((global::DlsrLib.Req_modeConstants)(mode)));
+            return this.ocx.get_Dev_OpMap(mode);
         }
 
         /// <summary>
