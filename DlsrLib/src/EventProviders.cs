@@ -34,11 +34,11 @@ namespace DlsrLib
         /// Called by the COM source when the event fires. The four shorts go to the handler by ref,
         /// so any value the handler writes flows back to the caller through the same references.
         /// </summary>
-        public void LDDUpdate(ref short first, ref short second, ref short third, ref short fourth)
+        public void LDDUpdate(ref short task, ref short device, ref short subsystem, ref short mode)
         {
             if (null != m_LDDUpdateDelegate)
             {
-                m_LDDUpdateDelegate(ref first, ref second, ref third, ref fourth);
+                m_LDDUpdateDelegate(ref task, ref device, ref subsystem, ref mode);
                 return;
             }
         }
@@ -194,11 +194,11 @@ namespace DlsrLib
         /// add_UserBreak has this delegate, so exactly one forwarding happens per subscribed
         /// UserBreak handler.
         /// </summary>
-        public void UserBreak(ref short first, ref short second, ref short third, ref short fourth)
+        public void UserBreak(ref short task, ref short device, ref short subsystem, ref short mode)
         {
             if (null != m_UserBreakDelegate)
             {
-                m_UserBreakDelegate(ref first, ref second, ref third, ref fourth);
+                m_UserBreakDelegate(ref task, ref device, ref subsystem, ref mode);
                 return;
             }
         }
@@ -206,11 +206,11 @@ namespace DlsrLib
         /// Same forwarding pattern for TimerTic: the four ref shorts pass straight through, so
         /// handler writes go back to the caller.
         /// </summary>
-        public void TimerTic(ref short first, ref short second, ref short third, ref short fourth)
+        public void TimerTic(ref short task, ref short device, ref short subsystem, ref short mode)
         {
             if (null != m_TimerTicDelegate)
             {
-                m_TimerTicDelegate(ref first, ref second, ref third, ref fourth);
+                m_TimerTicDelegate(ref task, ref device, ref subsystem, ref mode);
                 return;
             }
         }
@@ -218,44 +218,44 @@ namespace DlsrLib
         /// StopEvent carries four shorts and two ints. All six are forwarded by ref in the same
         /// order.
         /// </summary>
-        public void StopEvent(ref short first, ref short second, ref short third, ref short fourth, ref int fifth, ref int sixth)
+        public void StopEvent(ref short task, ref short device, ref short subsystem, ref short mode, ref int bufIndex, ref int bufElement)
         {
             if (null != m_StopEventDelegate)
             {
-                m_StopEventDelegate(ref first, ref second, ref third, ref fourth, ref fifth, ref sixth);
+                m_StopEventDelegate(ref task, ref device, ref subsystem, ref mode, ref bufIndex, ref bufElement);
                 return;
             }
         }
         /// <summary>
         /// Forwards StartEvent only when this helper was created by add_StartEvent.
         /// </summary>
-        public void StartEvent(ref short first, ref short second, ref short third, ref short fourth)
+        public void StartEvent(ref short task, ref short device, ref short subsystem, ref short mode)
         {
             if (null != m_StartEventDelegate)
             {
-                m_StartEventDelegate(ref first, ref second, ref third, ref fourth);
+                m_StartEventDelegate(ref task, ref device, ref subsystem, ref mode);
                 return;
             }
         }
         /// <summary>
         /// Forwards ServiceStart; helpers made for other events leave it unhandled.
         /// </summary>
-        public void ServiceStart(ref short first, ref short second, ref short third, ref short fourth)
+        public void ServiceStart(ref short task, ref short device, ref short subsystem, ref short mode)
         {
             if (null != m_ServiceStartDelegate)
             {
-                m_ServiceStartDelegate(ref first, ref second, ref third, ref fourth);
+                m_ServiceStartDelegate(ref task, ref device, ref subsystem, ref mode);
                 return;
             }
         }
         /// <summary>
         /// Forwards ServiceDone with its four ref shorts.
         /// </summary>
-        public void ServiceDone(ref short first, ref short second, ref short third, ref short fourth)
+        public void ServiceDone(ref short task, ref short device, ref short subsystem, ref short mode)
         {
             if (null != m_ServiceDoneDelegate)
             {
-                m_ServiceDoneDelegate(ref first, ref second, ref third, ref fourth);
+                m_ServiceDoneDelegate(ref task, ref device, ref subsystem, ref mode);
                 return;
             }
         }
@@ -263,34 +263,34 @@ namespace DlsrLib
         /// Like StopEvent, DataLost carries two trailing ints, forwarded by ref along with the four
         /// shorts.
         /// </summary>
-        public void DataLost(ref short first, ref short second, ref short third, ref short fourth, ref int fifth, ref int sixth)
+        public void DataLost(ref short task, ref short device, ref short subsystem, ref short mode, ref int bufIndex, ref int bufElement)
         {
             if (null != m_DataLostDelegate)
             {
-                m_DataLostDelegate(ref first, ref second, ref third, ref fourth, ref fifth, ref sixth);
+                m_DataLostDelegate(ref task, ref device, ref subsystem, ref mode, ref bufIndex, ref bufElement);
                 return;
             }
         }
         /// <summary>
         /// Forwards CriticalError only to a handler registered through add_CriticalError.
         /// </summary>
-        public void CriticalError(ref short first, ref short second, ref short third, ref short fourth)
+        public void CriticalError(ref short task, ref short device, ref short subsystem, ref short mode)
         {
             if (null != m_CriticalErrorDelegate)
             {
-                m_CriticalErrorDelegate(ref first, ref second, ref third, ref fourth);
+                m_CriticalErrorDelegate(ref task, ref device, ref subsystem, ref mode);
                 return;
             }
         }
         /// <summary>
-        /// The only event with five shorts; the first two are named arrayChan and buf, and all five
-        /// are passed by ref unchanged in order.
+        /// The only event with five shorts, the fifth being bufIndex; all five are passed by ref
+        /// unchanged in order.
         /// </summary>
-        public void BufferFilled(ref short arrayChan, ref short buf, ref short third, ref short fourth, ref short fifth)
+        public void BufferFilled(ref short task, ref short device, ref short subsystem, ref short mode, ref short bufIndex)
         {
             if (null != m_BufferFilledDelegate)
             {
-                m_BufferFilledDelegate(ref arrayChan, ref buf, ref third, ref fourth, ref fifth);
+                m_BufferFilledDelegate(ref task, ref device, ref subsystem, ref mode, ref bufIndex);
                 return;
             }
         }
