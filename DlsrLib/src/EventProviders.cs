@@ -62,16 +62,14 @@ namespace DlsrLib
         private UCOMIConnectionPoint m_ConnectionPoint;
 
         /// <summary>
-        /// Looks up the connection point whose interface id is built from the 16 bytes below, then
-        /// starts an empty helper list. Runs only from the add method, with the lock held and
-        /// m_ConnectionPoint null.
+        /// Looks up the connection point for the _DDllddEvents interface, then starts an empty
+        /// helper list. Runs only from the add method, with the lock held and m_ConnectionPoint
+        /// null.
         /// </summary>
         private void Init()
         {
-            UCOMIConnectionPoint pCP = null;
-            System.Guid tmp = new System.Guid(new byte[]{98,24,131,3,254,9,207,17,143,191,68,69,83,84,0,0});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            this.m_ConnectionPoint = pCP;
+            System.Guid eventsIid = typeof(_DDllddEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsIid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         /// <summary>
@@ -90,11 +88,9 @@ namespace DlsrLib
                 if (null == this.m_ConnectionPoint)
                     Init();
                 _DDllddEvents_SinkHelper helper = new _DDllddEvents_SinkHelper();
-                int cookie = 0;
                 // Advise runs before the list add, so if it throws, nothing is recorded. An event
                 // that arrives before the delegate is stored finds a null field and is ignored.
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_LDDUpdateDelegate = h;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -315,15 +311,13 @@ namespace DlsrLib
         private UCOMIConnectionPoint m_ConnectionPoint;
 
         /// <summary>
-        /// Same lookup as the lldd provider but with a different interface id. Runs under the lock,
+        /// Same lookup as the lldd provider, for the _DDlsrEvents interface. Runs under the lock,
         /// only when m_ConnectionPoint is null.
         /// </summary>
         private void Init()
         {
-            UCOMIConnectionPoint pCP = null;
-            System.Guid tmp = new System.Guid(new byte[]{226,196,85,51,250,21,207,17,143,191,68,69,83,84,0,0});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            this.m_ConnectionPoint = pCP;
+            System.Guid eventsIid = typeof(_DDlsrEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsIid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         /// <summary>
@@ -339,11 +333,9 @@ namespace DlsrLib
                 if (null == this.m_ConnectionPoint)
                     Init();
                 _DDlsrEvents_SinkHelper helper = new _DDlsrEvents_SinkHelper();
-                int cookie = 0;
                 // If Advise throws, the helper is never added to the list and the finally block
                 // still releases the lock.
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_UserBreakDelegate = h;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -403,9 +395,7 @@ namespace DlsrLib
                 if (null == this.m_ConnectionPoint)
                     Init();
                 _DDlsrEvents_SinkHelper helper = new _DDlsrEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_TimerTicDelegate = h;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -459,9 +449,7 @@ namespace DlsrLib
                 if (null == this.m_ConnectionPoint)
                     Init();
                 _DDlsrEvents_SinkHelper helper = new _DDlsrEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_StopEventDelegate = h;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -514,9 +502,7 @@ namespace DlsrLib
                 if (null == this.m_ConnectionPoint)
                     Init();
                 _DDlsrEvents_SinkHelper helper = new _DDlsrEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_StartEventDelegate = h;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -569,9 +555,7 @@ namespace DlsrLib
                 if (null == this.m_ConnectionPoint)
                     Init();
                 _DDlsrEvents_SinkHelper helper = new _DDlsrEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ServiceStartDelegate = h;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -624,9 +608,7 @@ namespace DlsrLib
                 if (null == this.m_ConnectionPoint)
                     Init();
                 _DDlsrEvents_SinkHelper helper = new _DDlsrEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ServiceDoneDelegate = h;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -679,9 +661,7 @@ namespace DlsrLib
                 if (null == this.m_ConnectionPoint)
                     Init();
                 _DDlsrEvents_SinkHelper helper = new _DDlsrEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DataLostDelegate = h;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -734,9 +714,7 @@ namespace DlsrLib
                 if (null == this.m_ConnectionPoint)
                     Init();
                 _DDlsrEvents_SinkHelper helper = new _DDlsrEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_CriticalErrorDelegate = h;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -790,9 +768,7 @@ namespace DlsrLib
                 if (null == this.m_ConnectionPoint)
                     Init();
                 _DDlsrEvents_SinkHelper helper = new _DDlsrEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_BufferFilledDelegate = h;
                 m_aEventSinkHelpers.Add(helper);
             }
