@@ -39,14 +39,14 @@ namespace DlsrLib
         /// <summary>
         /// Writes the channel-list entry at index. It shares DispId 163 with get_Sel_chan_list, so
         /// both calls address the same indexed property on the control. No C# indexer is declared,
-        /// so callers must call get_ and set_ by name. Both index and p1 are short, so a channel
+        /// so callers must call get_ and set_ by name. Both index and value are short, so a channel
         /// number above 32767 cannot be passed.
         /// </summary>
         [DispId(163)]
         [System.Runtime.CompilerServices.SpecialName]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, 
             MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        public virtual extern void set_Sel_chan_list(short index, short p1);
+        public virtual extern void set_Sel_chan_list(short index, short value);
 
         /// <summary>
         ///Returns a gain code for the specified item in the channel list.
@@ -60,13 +60,14 @@ namespace DlsrLib
         /// <summary>
         /// Writes the gain code for channel-list entry index, and DispId 164 ties it to
         /// get_Sel_chan_gainCodeList. The value is a short gain code, not a float gain, so a gain
-        /// such as 10.0 should go through DLGain2Code first and its short result be passed as p1.
+        /// such as 10.0 should go through DLGain2Code first and its short result be passed as
+        /// value.
         /// </summary>
         [DispId(164)]
         [System.Runtime.CompilerServices.SpecialName]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, 
             MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        public virtual extern void set_Sel_chan_gainCodeList(short index, short p1);
+        public virtual extern void set_Sel_chan_gainCodeList(short index, short value);
 
         /// <summary>
         ///Specifies or returns the storage location used for buffered data.
@@ -87,7 +88,7 @@ namespace DlsrLib
         [System.Runtime.CompilerServices.SpecialName]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, 
             MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        public virtual extern void set_Buf_0(short index, short p1);
+        public virtual extern void set_Buf_0(short index, short value);
 
         /// <summary>
         ///Specifies or returns the storage location used for buffered data.
@@ -107,7 +108,7 @@ namespace DlsrLib
         [System.Runtime.CompilerServices.SpecialName]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, 
             MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        public virtual extern void set_Buf_1(short index, short p1);
+        public virtual extern void set_Buf_1(short index, short value);
 
         /// <summary>
         ///Returns a sequence of sample buffer times given a sample rate. The sequence is one entry less than the smallest expected sample buffer size.

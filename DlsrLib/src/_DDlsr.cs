@@ -37,13 +37,13 @@ namespace DlsrLib
         short get_Sel_chan_list(short index);
         
         /// <summary>
-        /// Shares DispId 163 with the getter, so the control receives this as a property put; p1 is
-        /// the value stored at index.
+        /// Shares DispId 163 with the getter, so the control receives this as a property put of
+        /// value at index.
         /// </summary>
         [DispId(163)]
         [System.Runtime.CompilerServices.SpecialName()]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void set_Sel_chan_list(short index, short p1);
+        void set_Sel_chan_list(short index, short value);
         
         /// <summary>
         /// A separate indexed property under DispId 164, read and written the same way as the
@@ -58,7 +58,7 @@ namespace DlsrLib
         [DispId(164)]
         [System.Runtime.CompilerServices.SpecialName()]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void set_Sel_chan_gainCodeList(short index, short p1);
+        void set_Sel_chan_gainCodeList(short index, short value);
         
         /// <summary>
         /// Buf_0 and Buf_1 are two independent indexed properties, DispIds 165 and 166, with short
@@ -73,7 +73,7 @@ namespace DlsrLib
         [DispId(165)]
         [System.Runtime.CompilerServices.SpecialName()]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void set_Buf_0(short index, short p1);
+        void set_Buf_0(short index, short value);
         
         /// <summary>
         /// Reaching many points one by one here means one call per point; ArrayBufferXfer moves a
@@ -87,7 +87,7 @@ namespace DlsrLib
         [DispId(166)]
         [System.Runtime.CompilerServices.SpecialName()]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void set_Buf_1(short index, short p1);
+        void set_Buf_1(short index, short value);
         
         /// <summary>
         /// The three scalars and lpRelTimes are passed by reference, so values the control writes

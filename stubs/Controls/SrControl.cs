@@ -15,13 +15,13 @@ namespace Stubs.Controls
         }
 
         public short get_Sel_chan_list(short index) => throw Unsupported();
-        public void set_Sel_chan_list(short index, short p1) => throw Unsupported();
+        public void set_Sel_chan_list(short index, short value) => throw Unsupported();
         public short get_Sel_chan_gainCodeList(short index) => throw Unsupported();
-        public void set_Sel_chan_gainCodeList(short index, short p1) => throw Unsupported();
+        public void set_Sel_chan_gainCodeList(short index, short value) => throw Unsupported();
         public short get_Buf_0(short index) => throw Unsupported();
-        public void set_Buf_0(short index, short p1) => throw Unsupported();
+        public void set_Buf_0(short index, short value) => throw Unsupported();
         public short get_Buf_1(short index) => throw Unsupported();
-        public void set_Buf_1(short index, short p1) => throw Unsupported();
+        public void set_Buf_1(short index, short value) => throw Unsupported();
 
         public int Timebase(ref float lpPeriod, ref short lpNCycles, ref short lpNChan, ref object lpRelTimes) => throw Unsupported();
         public int ArrayBufferConvert(short bufIndex, int bufOffset, int numBufPts, ref object arrayData, FormatConstants dataType, float scaling, float offset) => throw Unsupported();
